@@ -1,0 +1,58 @@
+using System;
+using System.ComponentModel;
+using com.evrivo.lib.enums.Attributes;
+using com.evrivo.lib.enums.Extentions;
+using com.evrivo.lib.enums.Helpers;
+using Xunit;
+
+namespace com.evrivo.lib.enums.Tests
+{
+    public enum Size
+    {
+        [Description("Small size"), EnumDisplayOrder(2)]
+        Small,
+        Plain,
+        [Description("Large size"), EnumDisplayOrder(1)]
+        Large
+    }
+
+    [Flags]
+    public enum Access { None = 0, Read = 1, Write = 2 }
+
+    public class EnumTests
+    {
+        [Fact]
+        public void GetAttribute()
+        {
+            Assert.Equal(1, Size.Large.GetAttribute<EnumDisplayOrderAttribute>().Order);
+            Assert.Null(Size.Plain.GetAttribute<DescriptionAttribute>());
+        }
+
+        [Fact]
+        public void GetDescriptionFallsBackToName()
+        {
+            Assert.Equal("Small size", Size.Small.GetDescription());
+            Assert.Equal("Plain", Size.Plain.GetDescription());
+        }
+
+        [Fact]
+        public void DisplayOrderFallsBackToMaxValue()
+        {
+            Assert.Equal(int.MaxValue, Size.Plain.GetOrder());
+            Assert.Equal(new[] { Size.Large, Size.Small, Size.Plain }, EnumHelper.GetValuesOrdered<Size>());
+        }
+
+        [Fact]
+        public void GetDescriptionDictionary()
+        {
+            Assert.Equal(new[] { "Small size", "Plain", "Large size" }, EnumHelper.GetDescriptionDictionary<Size>().Values);
+        }
+
+        [Fact]
+        public void GetFlags()
+        {
+            Assert.Equal(new[] { Access.None, Access.Read, Access.Write }, (Access.Read | Access.Write).GetFlags());
+            Assert.Equal(new[] { Size.Large }, Size.Large.GetFlags());
+        }
+    }
+}
