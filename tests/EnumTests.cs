@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using com.evrivo.lib.enums.Attributes;
 using com.evrivo.lib.enums.Extentions;
@@ -45,7 +46,8 @@ namespace com.evrivo.lib.enums.Tests
         [Fact]
         public void GetDescriptionDictionary()
         {
-            Assert.Equal(new[] { "Small size", "Plain", "Large size" }, EnumHelper.GetDescriptionDictionary<Size>().Values);
+            var expected = new Dictionary<Size, string> { [Size.Small] = "Small size", [Size.Plain] = "Plain", [Size.Large] = "Large size" };
+            Assert.Equal(expected, EnumHelper.GetDescriptionDictionary<Size>());
         }
 
         [Fact]
