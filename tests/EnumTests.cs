@@ -34,12 +34,14 @@ namespace com.evrivo.lib.enums.Tests
         {
             Assert.Equal("Small size", Size.Small.GetDescription());
             Assert.Equal("Plain", Size.Plain.GetDescription());
+            Assert.Equal("Read, Write", (Access.Read | Access.Write).GetDescription());
         }
 
         [Fact]
         public void DisplayOrderFallsBackToMaxValue()
         {
             Assert.Equal(int.MaxValue, Size.Plain.GetOrder());
+            Assert.Equal(int.MaxValue, ((Size)7).GetOrder());
             Assert.Equal(new[] { Size.Large, Size.Small, Size.Plain }, EnumHelper.GetValuesOrdered<Size>());
         }
 

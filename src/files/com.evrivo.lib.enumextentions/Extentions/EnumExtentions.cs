@@ -12,7 +12,7 @@ namespace com.evrivo.lib.enums.Extentions
         {
             Type type = enume.GetType();
             string name = Enum.GetName(type, enume);
-            return type.GetField(name).GetCustomAttribute<T>();
+            return name == null ? null : type.GetField(name).GetCustomAttribute<T>();
         }
 
         public static string GetDescription(this Enum enume)
