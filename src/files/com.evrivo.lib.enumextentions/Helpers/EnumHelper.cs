@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using com.evrivo.lib.enums.Extentions;
-using com.evrivo.lib.enums.Helpers;
 
 namespace com.evrivo.lib.enums.Helpers
 {
@@ -15,7 +14,7 @@ namespace com.evrivo.lib.enums.Helpers
             var enums = Enum.GetValues(typeof(T));
             foreach (T en in enums)
             {
-                dict[en] = (en).GetDescription();
+                dict[en] = en.GetDescription();
             }
 
             return dict;
