@@ -23,8 +23,8 @@ namespace com.evrivo.lib.enums.Helpers
         public static IEnumerable<T> GetValuesOrdered<T>() where T : Enum
         {
             var lst = new List<T>();
-            var valuest = Enum.GetValues(typeof(T));
-            foreach (T evalue in valuest)
+            var values = Enum.GetValues(typeof(T));
+            foreach (T evalue in values)
             {
                 lst.Add(evalue);
             }
